@@ -14,7 +14,7 @@ namespace DalroTec
         tDes.Key = hashmd5.ComputeHash(ASCIIEncoding.ASCII.GetBytes(Key));
         tDes.Mode = System.Security.Cryptography.CipherMode.ECB;
         ICryptoTransform cTransform = tDes.CreateEncryptor();
-        key = ASCIIEncoding.ASCII.GetBytes(Plaintext);
+        key = UTF8Encoding.UTF8.GetBytes(Plaintext);
         return Convert.ToBase64String(cTransform.TransformFinalBlock(key, 0, key.Length));
       }
 
@@ -27,7 +27,7 @@ namespace DalroTec
         tDes.Mode = System.Security.Cryptography.CipherMode.ECB;
         ICryptoTransform cTransform = tDes.CreateDecryptor();
         key = Convert.FromBase64String(base64Text);
-        return ASCIIEncoding.ASCII.GetString(cTransform.TransformFinalBlock(key, 0, key.Length));
+        return UTF8Encoding.UTF8.GetString(cTransform.TransformFinalBlock(key, 0, key.Length));
       }
    }
 }

@@ -16,6 +16,7 @@ public class roccoTests
    public void TurtleOutGivesText()
    {
       Assert.Equal("hello world", rocco.TurtleOut(Cipher, "mykey"));
+      Assert.Equal("café crème", rocco.TurtleOut(rocco.TurtleIn("café crème", "mykey"), "mykey"));
    }
 
    [Fact]
